@@ -41,6 +41,23 @@ namespace MT0543
             InitializeComponent();
         }
 
+        System.ComponentModel.IContainer components = null;
+        bool[] mbln有効, Fkey;
+        int mintMax_項目, mintHomeFlag;
+        string mstr画面定義_File;
+        Encoding Shift_JIS;
+        XmlData mXml画面定義;
+        XmlSerializer serializer;
+        TextBox[] cntTextBox;
+        Control mconCONTROL;
+        decimal mdecRec_Cnt, mdecRec_Cnt_M, mdecRec_Cnt_T;
+
+        void InitializeComponent()
+        {
+            KeyPreview = true;
+            Text = "価格変更指示確認表";
+        }
+
         //フォームがコンポーネントの一覧をクリーンアップするために dispose をオーバーライドします。
         [System.Diagnostics.DebuggerNonUserCode()]
         protected override void Dispose(bool disposing)
